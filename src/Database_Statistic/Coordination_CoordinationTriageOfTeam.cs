@@ -1,0 +1,55 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Database_EVVAVEX.Database_Statistic
+{
+    /// <summary>
+    /// 統計資料
+    /// 【Coordination查詢】：救難隊每個專案的分類處置時間(小時)
+    /// </summary>
+    public class Coordination_CoordinationTriageOfTeam
+    {
+        /// <summary>
+        /// Master Key
+        /// 救難隊專案分類處置時間資料ID
+        /// </summary>
+        [Key]
+        public Guid CoordinationTriageOfTeamId { get; set; }
+
+        /// <summary>
+        /// 專案Id
+        /// </summary>
+        public Guid ProjectId { get; set; }
+
+        /// <summary>
+        /// 專案名稱
+        /// </summary>
+        public string ProjectName { get; set; }
+
+        /// <summary>
+        /// 救難隊Id
+        /// </summary>
+        public Guid RescueTeamId { get; set; }
+
+        /// <summary>
+        /// 救難隊名稱
+        /// </summary>
+        public string RescueTeamName { get; set; }
+
+        /// <summary>
+        /// 專案分類處置時間(小時)
+        /// </summary>
+        public double CoordinationTriageHour { get; set; }
+
+        /// <summary>
+        /// 資料建立時間
+        /// </summary>
+        public DateTime RecordTime { get; set; }
+
+        /// <summary>
+        /// 資料更新時間
+        /// </summary>
+        public DateTime UpdateTime { get; set; }
+    }
+}
