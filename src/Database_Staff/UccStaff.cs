@@ -1,0 +1,20 @@
+#nullable disable
+using System;
+
+namespace Database_EVVAVEX.Database_Staff
+
+{
+    /// <summary>
+    /// Assigns a rescuer to a project's UCC staff.
+    /// </summary>
+    public class UccStaff
+    {
+        public Guid UccStaffId { get; set; }
+        public Guid ProjectId { get; set; }
+        public Guid RescuerId { get; set; }
+        public DateTime CreateDatetime { get; set; }
+        public DateTime UpdateDatetime { get; set; }
+
+        public virtual Rescuer Rescuer { get; set; }
+    }
+}
