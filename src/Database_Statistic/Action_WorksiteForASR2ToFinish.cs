@@ -39,10 +39,6 @@ namespace Database_EVVAVEX.Database_Statistic
         /// </summary>
         [Comment("工作地點名稱")]
         public string WorkSiteName { get; set; }
-        /// <summary>
-        /// An empty Comment leaves this column without a description in the database.
-        /// </summary>
-        [Comment("")]
         public double FinishHour { get; set; }
         /// <summary>
         /// 紀錄時間
