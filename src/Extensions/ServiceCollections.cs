@@ -51,6 +51,11 @@ namespace Database_EVVAVEX.Extensions
                 ServiceLifetime.Scoped,
                 ServiceLifetime.Scoped
             );
+            Services.AddDbContext<Database_EVVAVEX_VOSOCCContext>(
+                options => options.UseSqlServer(Configuration.GetConnectionString("Database_EVVAVEX_VOSOCCDB")),
+                ServiceLifetime.Scoped,
+                ServiceLifetime.Scoped
+            );
 
             return Services;
 		}
