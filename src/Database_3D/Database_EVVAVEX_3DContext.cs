@@ -66,7 +66,7 @@ namespace Database_EVVAVEX.Database_3D
 
                 entity.Property(e => e.UpdateTime)
                     .HasColumnType("datetime")
-                    .HasDefaultValueSql("(((2000)-(1))-(1))")
+                    .HasDefaultValueSql("('2000-01-01')")
                     .HasComment("更新日期");
             });
 
