@@ -112,8 +112,8 @@ namespace Database_EVVAVEX.Database_UAV
         [ForeignKey(nameof(UAVStructureTypeId))]
         public virtual UAVStructureType UAVStructureType { get; set; }
         /// <summary>
-        /// No InverseProperty here, so EF Core pairs these by convention with the UAV navigation on
-        /// UAVFlightPlan and UAVInsurance; renaming either side can break the pairing.
+        /// No InverseProperty here; OnModelCreating pairs these with the UAV navigation on
+        /// UAVFlightPlan and UAVInsurance.
         /// </summary>
         public virtual ICollection<UAVFlightPlan> UAVFlightPlan { get; set; }
         public virtual ICollection<UAVInsurance> UAVInsurance { get; set; }

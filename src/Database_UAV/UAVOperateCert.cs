@@ -23,8 +23,8 @@ namespace Database_EVVAVEX.Database_UAV
         }
 
         /// <summary>
-        /// Int key with no Comment attribute, unlike the other columns, so the database column
-        /// carries no description.
+        /// Int key with no Comment attribute, unlike the other columns; its column description is
+        /// set in OnModelCreating.
         /// </summary>
         [Key]
         public int UAVOperateCertId { get; set; }
@@ -46,8 +46,8 @@ namespace Database_EVVAVEX.Database_UAV
         public DateTime UpdateDatetime { get; set; }
 
         /// <summary>
-        /// Pairs with UAVPilotCert.UAVOperateCert, which has no ForeignKey attribute and relies on
-        /// the UAVOperateCertId naming convention.
+        /// Pairs with UAVPilotCert.UAVOperateCert, which has no ForeignKey attribute; the foreign
+        /// key UAVOperateCertId is set in OnModelCreating.
         /// </summary>
         [InverseProperty("UAVOperateCert")]
         public virtual ICollection<UAVPilotCert> UAVPilotCert { get; set; }

@@ -68,8 +68,7 @@ namespace Database_EVVAVEX.Database_UAV
         public DateTime UpdateTime { get; set; }
 
         /// <summary>
-        /// No ForeignKey attribute; EF Core links this to UAVOperateCertId by naming convention, so
-        /// that property name must stay.
+        /// No ForeignKey attribute; the foreign key UAVOperateCertId is set in OnModelCreating.
         /// </summary>
         public virtual UAVOperateCert UAVOperateCert { get; set; }
         /// <summary>
@@ -79,7 +78,7 @@ namespace Database_EVVAVEX.Database_UAV
         [InverseProperty("UAVPilotCert")]
         public virtual UAVPilot UAVPilot { get; set; }
         /// <summary>
-        /// Its foreign key is found by convention from UAVStructureTypeId; the inverse string must
+        /// Its foreign key UAVStructureTypeId is set in OnModelCreating; the inverse string must
         /// match UAVStructureType.UAVPilotCert.
         /// </summary>
         [InverseProperty("UAVPilotCert")]

@@ -23,7 +23,7 @@ namespace Database_EVVAVEX.Database_UAV
         }
 
         /// <summary>
-        /// Int key with no Comment attribute, so the column has no description in the database.
+        /// Int key with no Comment attribute; its column description is set in OnModelCreating.
         /// </summary>
         [Key]
         public int UAVPlanStatusId { get; set; }
