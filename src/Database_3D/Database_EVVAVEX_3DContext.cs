@@ -119,8 +119,8 @@ namespace Database_EVVAVEX.Database_3D
 
                 entity.Property(e => e.IsInputPlatform).HasComment("是否匯入平台");
 
-                // Model, plan and 3D-photo timestamps default to 1990-01-01, unlike the 2000
-                // default of the layout table.
+                // Model and plan timestamps default to 1990-01-01, unlike the 2000 defaults of
+                // the layout and photo tables.
                 entity.Property(e => e.StartTime)
                     .HasColumnType("datetime")
                     .HasDefaultValueSql("('1990-01-01 00:00:00')")

@@ -69,9 +69,9 @@ namespace Database_EVVAVEX.Database_Daily
                     .HasColumnType("datetime")
                     .HasComment("更新時間");
 
-                // ClientSetNull only clears the key on tracked dependents; the database itself
-                // does not cascade, so deleting a controller that still has actions fails at the
-                // constraint.
+                // LogControllerId is not nullable, so ClientSetNull cannot clear it on tracked
+                // actions (EF throws); the database itself does not cascade, so deleting a
+                // controller that still has actions fails at the constraint.
                 entity.HasOne(d => d.LogController)
                     .WithMany(p => p.LogAction)
                     .HasForeignKey(d => d.LogControllerId)

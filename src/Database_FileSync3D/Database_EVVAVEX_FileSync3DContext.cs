@@ -75,8 +75,8 @@ namespace Database_EVVAVEX.Database_FileSync3D
                     .HasMaxLength(500)
                     .HasComment("檔案名稱");
 
-                // FilePath has no IsRequired, so the column allows null even though the entity
-                // property is non-nullable; rows read back may hold null.
+                // FilePath has no IsRequired, but the property is a non-nullable string, so the
+                // column is NOT NULL all the same.
                 entity.Property(e => e.FilePath)
                     .HasMaxLength(500)
                     .HasComment("檔案路徑");
@@ -113,8 +113,7 @@ namespace Database_EVVAVEX.Database_FileSync3D
 
                 entity.Property(e => e.CreateDatetime).HasComment("建立時間");
 
-                // As with FilePath, FolderPath is nullable in the database while the entity
-                // declares it non-nullable.
+                // As with FilePath, the non-nullable string makes FolderPath NOT NULL.
                 entity.Property(e => e.FolderPath)
                     .HasMaxLength(500)
                     .HasComment("資料夾路徑");

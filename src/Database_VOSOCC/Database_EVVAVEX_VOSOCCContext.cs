@@ -116,8 +116,8 @@ namespace Database_EVVAVEX.Database_VOSOCC
                     .HasColumnType("datetime")
                     .HasComment("更新時間");
 
-                // With ClientSetNull the database does nothing on delete. EF only sets
-                // DisasterCaseId to null on posts it is already tracking. Posts it is not tracking
+                // With ClientSetNull the database does nothing on delete. DisasterCaseId is not
+                // nullable, so EF throws for posts it is tracking, and posts it is not tracking
                 // make the delete fail on the foreign key.
                 entity.HasOne(d => d.DisasterCase)
                     .WithMany(p => p.DisasterCaseBoardPost)
