@@ -53,7 +53,7 @@ namespace Database_EVVAVEX.Database_Statistic
 
 
         /// <summary>
-        /// No ForeignKey attribute; EF Core matches this to DisasterTypeId by naming convention.
+        /// No ForeignKey attribute; the foreign key DisasterTypeId is set in OnModelCreating.
         /// Islock and Count rows are per type per Year and Month.
         /// </summary>
         public virtual DisasterType DisasterType { get; set; }

@@ -9,8 +9,8 @@ using Microsoft.EntityFrameworkCore;
 namespace Database_EVVAVEX.Database_Statistic
 {
     /// <summary>
-    /// The age bands cover under 1, 1-2, 3-4, 5-6 and 7-8, then over 9 in the names; a dog aged
-    /// exactly 9 fits no named band.
+    /// The age bands cover under 1, 1-2, 3-4, 5-6 and 7-8, then Over9YearsOld, which its column
+    /// description gives as 9 and over.
     /// </summary>
     public class BasicUsual_DogAge
     {

@@ -346,9 +346,8 @@ namespace Database_EVVAVEX.Database_Statistic
                     .HasComment("工作場域名稱");
             });
 
-            // Yearly counts per disaster type. No HasKey is called, so Annual_Disaster_ReliefId
-            // becomes the key by the naming convention. Renaming that property would break the
-            // convention and leave the entity without a key.
+            // Yearly counts per disaster type. No HasKey is called; the [Key] attribute on
+            // Annual_Disaster_ReliefId makes it the key.
             modelBuilder.Entity<Annual_Disaster_Relief>(entity =>
             {
                 entity.Property(e => e.Annual_Disaster_ReliefId)
@@ -1152,8 +1151,8 @@ namespace Database_EVVAVEX.Database_Statistic
             });
 
             // Analysis results per equipment model. The key comes from the naming convention.
-            // Unlike BasicUsual_EquipmentAnalysis, the stock fields here are not declared as text
-            // of fixed length.
+            // Unlike BasicUsual_EquipmentAnalysis, the stock and cycle fields here are numbers, not
+            // text.
             modelBuilder.Entity<EquipmentModelAnalyze>(entity =>
             {
                 entity.Property(e => e.EquipmentModelAnalyzeId)

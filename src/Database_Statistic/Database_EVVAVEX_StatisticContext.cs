@@ -7,8 +7,8 @@ namespace Database_EVVAVEX.Database_Statistic
     {
         /// <summary>
         /// Parameterless constructor so tools and callers can create the context without options.
-        /// Since no OnConfiguring override appears in this file, a context made this way has no
-        /// database provider unless another part of this partial class supplies one.
+        /// No part of this partial class overrides OnConfiguring, so a context made this way has no
+        /// database provider.
         /// </summary>
         public Database_EVVAVEX_StatisticContext()
         {
@@ -77,9 +77,8 @@ namespace Database_EVVAVEX.Database_Statistic
         public virtual DbSet<Support_SupportItemLogisticalNeed> Support_SupportItemLogisticalNeed { get; set; }
         public virtual DbSet<Support_SupportTeamLogisticalNeed> Support_SupportTeamLogisticalNeed { get; set; }
         /// <summary>
-        /// A view entity is read-only in the database. Adding or changing rows in this set and
-        /// calling SaveChanges makes the database reject the write, and it may also need a keyless
-        /// mapping to be queried.
+        /// A view entity, mapped keyless in OnModelCreating: rows are read only, and adding one to
+        /// this set throws, since EF tracks no keyless entity.
         /// </summary>
         public virtual DbSet<View_Annual_Disaster_Relief> View_Annual_Disaster_Relief { get; set; }
     }
