@@ -4,10 +4,6 @@ namespace Database_EVVAVEX.Database_Dashboard
 {
     public partial class ArrivalTimelineChart
     {
-        /// <summary>
-        /// This file does not use nullable disable, so the string below is read as nullable
-        /// reference warnings allow.
-        /// </summary>
         public Guid ArrivalTimelineChartId { get; set; }
         /// <summary>
         /// One row per team and rally point pairing; the whole row is rewritten when the estimate

@@ -931,8 +931,8 @@ public class Database_EVVAVEX_DashboardContext : DbContext
 
         modelBuilder.Entity<View_1>(entity =>
         {
-            // Keyless entities map to views. They can be queried but not tracked, and adding one
-            // to the context makes SaveChanges throw.
+            // Keyless entities map to views. They can be queried but not tracked, so adding one
+            // to the context throws.
             entity.HasNoKey();
 
             // ToView stops migrations from creating a table for this type. The view must already
@@ -953,8 +953,8 @@ public class Database_EVVAVEX_DashboardContext : DbContext
         {
             entity.HasNoKey();
 
-            // The view's columns must keep these names and lengths. Otherwise materialisation
-            // fails when the view is queried.
+            // The view's columns must keep these names. Otherwise materialisation fails when the
+            // view is queried.
             entity.ToView("View_LogisticsToWorksite");
 
             entity.Property(e => e.CreateDatetime).HasColumnType("datetime");

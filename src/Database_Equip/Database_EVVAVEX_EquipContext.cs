@@ -146,8 +146,8 @@ public class Database_EVVAVEX_EquipContext : DbContext
             entity.Property(e => e.ContainerCheckDatetime)
                 .HasColumnType("datetime")
                 .HasComment("容器盤點日期");
-            // Required together with a 128-character limit means that null fails validation and
-            // longer text fails at the database on save. Nothing here truncates values silently.
+            // Required together with a 128-character limit means that null and longer text fail
+            // at the database on save. Nothing here truncates values silently.
             entity.Property(e => e.ContainerCheckDescribe)
                 .IsRequired()
                 .HasMaxLength(128)
@@ -657,7 +657,7 @@ public class Database_EVVAVEX_EquipContext : DbContext
                 .HasMaxLength(50)
                 .HasComment("裝備攜出單編號");
             entity.Property(e => e.EquipTakeoutTypeId).HasComment("裝備攜出類型Id");
-            // ProjectId, and the staff ids below, are unmapped ids with no foreign key in this
+            // ProjectId, and the staff ids below, are plain ids with no foreign key in this
             // context.
             entity.Property(e => e.ProjectId).HasComment("專案Id");
             entity.Property(e => e.ScanStaffId).HasComment("掃描人員Id");

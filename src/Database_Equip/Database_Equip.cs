@@ -194,8 +194,8 @@ namespace Database_EVVAVEX.Database_Equip
     public partial class EquipImage
     {
         /// <summary>
-        /// The model id comes first and the navigation on EquipModel is a single reference, so each
-        /// model has at most one image; the same holds for the manual.
+        /// EquipModelId is the key (see OnModelCreating), so each model has at most one image; the
+        /// same holds for the manual.
         /// </summary>
         public int EquipModelId { get; set; }
         public Guid EquipImageId { get; set; }
@@ -597,11 +597,11 @@ namespace Database_EVVAVEX.Database_Equip
         public Guid SuggestedEquipId { get; set; }
         public int RescueTypeId { get; set; }
         public Guid EquipId { get; set; }
+        public bool IsSelect { get; set; }
         /// <summary>
         /// Deleting a suggestion sets IsDelete instead of removing the row; queries need to filter
         /// on it.
         /// </summary>
-        public bool IsSelect { get; set; }
         public bool IsDelete { get; set; }
         public Guid EditorId { get; set; }
         public DateTime CreateDatetime { get; set; }
