@@ -56,8 +56,8 @@ namespace Database_EVVAVEX.Database_BillBoard
         public virtual DbSet<OutstandingIssues> OutstandingIssues { get; set; }
         public virtual DbSet<PreWeatherDesc> PreWeatherDesc { get; set; }
         /// <summary>
-        /// This maps a keyless view. Rows can be queried but are not tracked, and adding or
-        /// changing them through this set fails on SaveChanges.
+        /// This maps a keyless view. Rows can be queried but are not tracked, so adding or
+        /// attaching them through this set throws.
         /// </summary>
         public virtual DbSet<ProjectTownView> ProjectTownView { get; set; }
         public virtual DbSet<ProjectWeather> ProjectWeather { get; set; }

@@ -164,9 +164,10 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasDefaultValueSql("(newid())")
                     .HasComment("出勤類別Id");
 
-                // NOT NULL, and a new row gets 1 when no value is sent, so rows can be deleted
-                // unless code sets this explicitly. The database does not enforce the flag;
-                // callers must check it themselves.
+                // NOT NULL, and a new row gets 1 when no value is sent. EF sends no value while
+                // the property holds false, so every new row can be deleted until an update clears
+                // the flag. The database does not enforce the flag; callers must check it
+                // themselves.
                 entity.Property(e => e.CanDelete)
                     .IsRequired()
                     .HasDefaultValueSql("((1))")
@@ -238,7 +239,7 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasMaxLength(100)
                     .HasComment("使用單位中文");
 
-                // Stored as one string of up to 1024 characters rather than through a link table.
+                // Stored as one binary value of up to 1024 bytes rather than through a link table.
                 // Duty types listed here have no foreign key to DutyType, so renaming or deleting
                 // a DutyType does not update them.
                 entity.Property(e => e.DutyTypes)
@@ -377,7 +378,7 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasMaxLength(100)
                     .HasComment("使用單位中文");
 
-                // Same free-text duty list as in EquipAssets, with no foreign key to DutyType.
+                // Same binary duty list as in EquipAssets, with no foreign key to DutyType.
                 entity.Property(e => e.DutyTypes)
                     .HasMaxLength(1024)
                     .HasComment("出勤分類");
@@ -517,18 +518,18 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasColumnType("datetime")
                     .HasComment("更新時間");
 
-                // Deleting a PEquipAssets row through EF nulls AssetId only on details already
-                // loaded in the same context. Details that are not loaded stay as they are, and
-                // the database constraint, which has no ON DELETE action, then rejects the delete.
-                // Load or detach the details first.
+                // AssetId is not nullable, so deleting a PEquipAssets row through EF throws for
+                // details already loaded in the same context. Details that are not loaded stay as
+                // they are, and the database constraint, which has no ON DELETE action, then
+                // rejects the delete. Remove the details first.
                 entity.HasOne(d => d.Asset)
                     .WithMany(p => p.PStockOrderDetail)
                     .HasForeignKey(d => d.AssetId)
                     .OnDelete(DeleteBehavior.ClientSetNull)
                     .HasConstraintName("FK_PStockOrderDetail_PEquipAssets");
 
-                // Same rule for the order side: EF nulls PStockOrderId on tracked detail rows when
-                // their PStockOrder is deleted. The database never cascades, so untracked details
+                // Same rule for the order side: EF throws for tracked detail rows when their
+                // PStockOrder is deleted, as PStockOrderId is not nullable. The database never cascades, so untracked details
                 // block the delete.
                 entity.HasOne(d => d.PStockOrder)
                     .WithMany(p => p.PStockOrderDetail)
@@ -641,8 +642,8 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasColumnType("datetime")
                     .HasComment("更新時間");
 
-                // EF nulls AssetId on tracked StockOrderDetail rows when their EquipAssets row is
-                // deleted. Detail rows still in the table but not loaded make SQL Server reject
+                // EF throws for tracked StockOrderDetail rows when their EquipAssets row is
+                // deleted, as AssetId is not nullable. Detail rows still in the table but not loaded make SQL Server reject
                 // the delete, because the constraint has no delete action.
                 entity.HasOne(d => d.Asset)
                     .WithMany(p => p.StockOrderDetail)
@@ -650,8 +651,8 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .OnDelete(DeleteBehavior.ClientSetNull)
                     .HasConstraintName("FK_StockOrderDetail_EquipAssets");
 
-                // EF nulls StockOrderId on tracked details when their StockOrder is deleted;
-                // untracked details block it at the database. Remove or reassign the item lines
+                // EF throws for tracked details when their StockOrder is deleted, as StockOrderId
+                // is not nullable; untracked details block it at the database. Remove or reassign the item lines
                 // before removing an order.
                 entity.HasOne(d => d.StockOrder)
                     .WithMany(p => p.StockOrderDetail)

@@ -18,7 +18,7 @@ namespace Database_EVVAVEX.Database_EquipV2
         /// </summary>
         public bool IsDelete { get; set; }
         /// <summary>
-        /// Blocks deletion of built-in groups on its own, separate from IsDelete.
+        /// Marks whether the group may be deleted, separate from IsDelete; nothing enforces it.
         /// </summary>
         public bool CanDelete { get; set; }
         public string Description { get; set; }
