@@ -111,9 +111,8 @@ namespace Database_EVVAVEX.Database_AIRecognition
                     .HasMaxLength(50)
                     .HasComment("AR眼鏡錄音類型名稱");
 
-                // This default applies only when the insert leaves the column out. An explicit
-                // value from EF, including DateTime's default, overrides it and can fall outside
-                // datetime's range.
+                // This default applies only when the insert leaves the column out, which EF does
+                // while the property holds DateTime's default. Any other value is sent as it is.
                 entity.Property(e => e.UpdateDatetime)
                     .HasColumnType("datetime")
                     .HasDefaultValueSql("('2000-01-01 00:00:00')")
@@ -122,8 +121,8 @@ namespace Database_EVVAVEX.Database_AIRecognition
 
             modelBuilder.Entity<BeforeAIPhoto>(entity =>
             {
-                // newid() runs only when EF omits the key. For Guid keys, EF normally creates the
-                // value on the client, so the database default is a fallback.
+                // newid() runs only when EF omits the key. EF omits it while the key is unset and
+                // reads back the value that the database makes; a key set in code is sent as it is.
                 entity.Property(e => e.BeforeAIPhotoId)
                     .HasDefaultValueSql("(newid())")
                     .HasComment("辨識前圖片識別Id");
@@ -542,8 +541,8 @@ namespace Database_EVVAVEX.Database_AIRecognition
 
                 entity.Property(e => e.EdLiveVictim).HasComment("人工編輯生還人數");
 
-                // Fields prefixed with Ed hold manual edits next to the AI value, and the AI value
-                // is never overwritten. Readers pick between them, so both columns must be kept.
+                // Fields prefixed with Ed are flags that mark the matching recognised value as
+                // corrected by hand.
                 entity.Property(e => e.EdWorkSiteId).HasComment("人工編輯工作場地識別Id");
 
                 entity.Property(e => e.IsDisplay).HasComment("是否顯示");
@@ -745,8 +744,9 @@ namespace Database_EVVAVEX.Database_AIRecognition
 
                 entity.Property(e => e.WorkSiteAIId).HasComment("工作場地標記識別Id");
 
-                // Deleting a WorkSiteAI does not remove its team rows. Tracked children get their
-                // key nulled, and untracked ones make the foreign key block the delete.
+                // Deleting a WorkSiteAI does not remove its team rows. Tracked children make EF
+                // throw, as WorkSiteAIId is not nullable, and untracked ones make the foreign key
+                // block the delete.
                 entity.HasOne(d => d.WorkSiteAI)
                     .WithMany(p => p.WorkSiteAITeam)
                     .HasForeignKey(d => d.WorkSiteAIId)
