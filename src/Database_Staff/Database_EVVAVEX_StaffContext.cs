@@ -175,9 +175,9 @@ namespace Database_EVVAVEX.Database_Staff
                     .HasColumnType("datetime")
                     .HasComment("更新時間");
 
-                // ClientSetNull: deleting a county nulls CountyId only on squads loaded in the
-                // same context. If the column is NOT NULL, or squads are not loaded, the delete
-                // fails on FK_Corps_County.
+                // ClientSetNull: CountyId is not nullable, so deleting a county throws for squads
+                // loaded in the same context, and squads not loaded make the delete fail on
+                // FK_Corps_County.
                 entity.HasOne(d => d.County)
                     .WithMany(p => p.Corps)
                     .HasForeignKey(d => d.CountyId)
@@ -926,8 +926,8 @@ namespace Database_EVVAVEX.Database_Staff
                     .OnDelete(DeleteBehavior.ClientSetNull)
                     .HasConstraintName("FK_RescueDog_Corps");
 
-                // This is the dog's handler. Deleting the rescuer nulls RescuerId on loaded dogs
-                // only, or fails if the column is required or the dogs are not loaded.
+                // This is the dog's handler. RescuerId is not nullable, so deleting the rescuer
+                // fails while the rescuer has dogs, loaded or not.
                 entity.HasOne(d => d.Rescuer)
                     .WithMany(p => p.RescueDog)
                     .HasForeignKey(d => d.RescuerId)
@@ -1243,8 +1243,8 @@ namespace Database_EVVAVEX.Database_Staff
             });
 
             // A rescue team, with county, team type and a rescuer. None of these three relations
-            // sets OnDelete, so EF Core's default applies. That default is cascade if the foreign
-            // key is required and ClientSetNull if it is optional.
+            // sets OnDelete, so EF Core's default applies: all three foreign keys are nullable,
+            // so that default is ClientSetNull.
             modelBuilder.Entity<RescueTeam>(entity =>
             {
                 entity.HasComment("搜救隊");
@@ -1285,8 +1285,8 @@ namespace Database_EVVAVEX.Database_Staff
                     .HasColumnType("datetime")
                     .HasComment("修改日期");
 
-                // The relationships on this entity have no OnDelete. Deleting a county, team type
-                // or rescuer can therefore cascade to teams if those keys are required.
+                // The relationships on this entity have no OnDelete. Their keys are nullable, so
+                // deleting a county, team type or rescuer does not cascade to teams.
                 entity.HasOne(d => d.County)
                     .WithMany(p => p.RescueTeam)
                     .HasForeignKey(d => d.CountyId)

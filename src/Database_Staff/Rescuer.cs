@@ -61,7 +61,7 @@ namespace Database_EVVAVEX.Database_Staff
         public string RescuerPhone { get; set; }
         public Guid CorpsId { get; set; }
         /// <summary>
-        /// Required here, so every rescuer must belong to a team.
+        /// Not nullable, but no foreign key checks that it names a team.
         /// </summary>
         public Guid RescueTeamId { get; set; }
         public Guid CustomizeRoleId { get; set; }
