@@ -529,8 +529,8 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasConstraintName("FK_PStockOrderDetail_PEquipAssets");
 
                 // Same rule for the order side: EF throws for tracked detail rows when their
-                // PStockOrder is deleted, as PStockOrderId is not nullable. The database never cascades, so untracked details
-                // block the delete.
+                // PStockOrder is deleted, as PStockOrderId is not nullable. The database never
+                // cascades, so untracked details block the delete.
                 entity.HasOne(d => d.PStockOrder)
                     .WithMany(p => p.PStockOrderDetail)
                     .HasForeignKey(d => d.PStockOrderId)
@@ -643,8 +643,9 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasComment("更新時間");
 
                 // EF throws for tracked StockOrderDetail rows when their EquipAssets row is
-                // deleted, as AssetId is not nullable. Detail rows still in the table but not loaded make SQL Server reject
-                // the delete, because the constraint has no delete action.
+                // deleted, as AssetId is not nullable. Detail rows still in the table but not
+                // loaded make SQL Server reject the delete, because the constraint has no delete
+                // action.
                 entity.HasOne(d => d.Asset)
                     .WithMany(p => p.StockOrderDetail)
                     .HasForeignKey(d => d.AssetId)
@@ -652,8 +653,8 @@ namespace Database_EVVAVEX.Database_EquipV2
                     .HasConstraintName("FK_StockOrderDetail_EquipAssets");
 
                 // EF throws for tracked details when their StockOrder is deleted, as StockOrderId
-                // is not nullable; untracked details block it at the database. Remove or reassign the item lines
-                // before removing an order.
+                // is not nullable; untracked details block it at the database. Remove or reassign
+                // the item lines before removing an order.
                 entity.HasOne(d => d.StockOrder)
                     .WithMany(p => p.StockOrderDetail)
                     .HasForeignKey(d => d.StockOrderId)
